@@ -1,0 +1,6 @@
+namespace LibyaLeadGen2025.Modules
+{
+    public class LeadTarget
+    {
+    }
+}
